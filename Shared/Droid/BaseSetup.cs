@@ -1,0 +1,8 @@
+using MvvmCross.Core;
+
+namespace Shared.Droid
+{
+    public abstract class BaseSetup : MvxSetup
+    {
+    }
+}

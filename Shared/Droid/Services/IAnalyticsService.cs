@@ -1,0 +1,6 @@
+namespace Shared.Droid.Services
+{
+    public interface IAnalyticsService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Droid.Views.Activities.ActivityViewModels
+{
+    public class ActionBarActivityViewModel
+    {
+    }
+}

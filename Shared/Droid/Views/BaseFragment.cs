@@ -1,0 +1,6 @@
+namespace Shared.Droid.Views
+{
+    public abstract class BaseFragment<TViewModel>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.IConfiguration
+{
+    public interface IConfigurationService
+    {
+    }
+}

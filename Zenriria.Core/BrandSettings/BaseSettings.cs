@@ -1,0 +1,8 @@
+using Shared.IConfiguration;
+
+namespace Zenriria.Core.BrandSettings
+{
+    public class BaseSettings : IConfigurationService
+    {
+    }
+}

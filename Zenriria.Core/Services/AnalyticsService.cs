@@ -1,0 +1,8 @@
+using Shared.Droid.Services;
+
+namespace Zenriria.Core.Services
+{
+    public class AnalyticsService : IAnalyticsService
+    {
+    }
+}
