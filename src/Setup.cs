@@ -28,8 +28,7 @@ namespace Zenriria.Droid
 
         public override IEnumerable<Assembly> GetViewModelAssemblies()
         {
-            var viewModelAssemblies = base.GetViewModelAssemblies();
-            var viewModelAssembliesList = viewModelAssemblies.ToList();
+            var viewModelAssembliesList = base.GetViewModelAssemblies().ToList();
 
             // The assembly holding ActionBarActivityViewModel is appended so its view models can
             // be matched to views.
